@@ -77,8 +77,8 @@ namespace Veldazo {
         public override DatabaseManagerDR GetDatabaseManagerDR() {
             string sql = "SELECT * FROM DatabaseManager WHERE oid=1";
             DataSet ds = webService.GetDataSet(sql);
-            HelperDataSet.ChangeColumnNamesFromVx(ds);
             if (ds == null) throw new Exception(webService.GetLastError());
+            HelperDataSet.ChangeColumnNamesFromVx(ds);
             DatabaseManagerDR dr = new DatabaseManagerDR(ds);
             return dr;
         }

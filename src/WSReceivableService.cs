@@ -141,9 +141,9 @@ namespace Veldazo
         public override DataSet GetSalesQuoteDataSet (bool securityCheck, int oid)
         {
             DataSet dataSet = webService.GetSalesQuoteDataSet (securityCheck, oid);
-            HelperDataSet.ChangeColumnNamesFromVx(dataSet);
             if (dataSet == null)
                 throw new Exception(webService.GetLastError());
+            HelperDataSet.ChangeColumnNamesFromVx(dataSet);
 
             return dataSet;
         }

@@ -4,14 +4,8 @@ namespace Veldazo.VeldazoV7WebService {
     using System.ComponentModel;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
-    using Veldazo.OperationsData;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.81.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://veldazo.example/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event GetAccountTypeDataSetCompletedEventHandler GetAccountTypeDataSetCompleted;
 

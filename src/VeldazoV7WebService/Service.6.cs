@@ -260,9 +260,9 @@ namespace Veldazo.VeldazoV7WebService {
         }
         
         private void OnGetSalesQuoteDataSetOperationCompleted(object arg) {
-            if ((this.GetSalesQuoteDataSetCompleted != null)) {
+            if ((this.g != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetSalesQuoteDataSetCompleted(this, new GetSalesQuoteDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.g(this, new GetSalesQuoteDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -52,13 +52,13 @@ namespace Veldazo.VeldazoV7WebService {
         private void OnGetCompanyDataSetOperationCompleted(object arg) {
             // If nothing is subscribed when the call finishes, the result and any error are
             // dropped without notice.
-            if ((this.GetCompanyDataSetCompleted != null)) {
+            if ((this.ee != null)) {
                 // Results in these args is the same array the synchronous call reads: return value
                 // first, then any out values.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged. A server fault reaches the
                 // caller here, in the event args, whereas the synchronous call throws it.
-                this.GetCompanyDataSetCompleted(this, new GetCompanyDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ee(this, new GetCompanyDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -95,9 +95,9 @@ namespace Veldazo.VeldazoV7WebService {
         }
         
         private void OnGetStaffDataSetOperationCompleted(object arg) {
-            if ((this.GetStaffDataSetCompleted != null)) {
+            if ((this.ef != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetStaffDataSetCompleted(this, new GetStaffDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ef(this, new GetStaffDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -126,9 +126,9 @@ namespace Veldazo.VeldazoV7WebService {
         }
         
         private void OnGetTaxDataSetOperationCompleted(object arg) {
-            if ((this.GetTaxDataSetCompleted != null)) {
+            if ((this.eg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTaxDataSetCompleted(this, new GetTaxDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.eg(this, new GetTaxDataSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

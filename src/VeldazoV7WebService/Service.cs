@@ -1,10 +1,4 @@
 namespace Veldazo.VeldazoV7WebService {
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.6.81.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServiceSoap", Namespace="http://accounts-service.example/")]
     public partial class Service : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback GetSalesOrderLineDataSetOperationCompleted;

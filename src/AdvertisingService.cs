@@ -1,0 +1,7 @@
+namespace Veldazo {
+  /// <summary>
+  /// The advertising calls. No client calls any yet.
+  /// </summary>
+  public abstract class AdvertisingService {
+  }
+}
