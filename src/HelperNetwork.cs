@@ -12,8 +12,14 @@ namespace Veldazo {
     /// </summary>
     public static IWebProxy CreateWebProxyWithCredentials(string url, string userID, string password, string authenticationType, string domain) {
       IWebProxy proxy = WebRequest.GetSystemWebProxy();
+      NetworkCredential credential = new NetworkCredential(userID, password, domain);
       CredentialCache credentials = new CredentialCache();
-      credentials.Add(proxy.GetProxy(new Uri(url)), authenticationType, new NetworkCredential(userID, password, domain));
+      Uri proxyAddress = proxy.GetProxy(new Uri(url));
+      credentials.Add(proxyAddress, authenticationType, credential);
+      // Mono asks the proxy's credentials for the URL requested, not for the proxy's address.
+      if (proxyAddress != new Uri(url)) {
+        credentials.Add(new Uri(url), authenticationType, credential);
+      }
       proxy.Credentials = credentials;
       return proxy;
     }
