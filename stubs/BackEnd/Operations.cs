@@ -27,9 +27,7 @@ namespace BackEnd {
     // ---- Login ----
 
     public bool Login(string userCode, string password) {
-      if (Select("User", "SELECT oid FROM [User] WHERE code = @p0 AND password = @p1", userCode, password).Rows.Count == 0) {
-        throw new BackEndException("Invalid user code or password");
-      }
+      CheckUser(userCode, password);
       Session.LoggedIn = true;
       return true;
     }

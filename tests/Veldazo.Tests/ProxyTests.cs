@@ -36,6 +36,15 @@ namespace Veldazo.Tests {
     }
 
     [Fact]
+    public void SendTextMessage_ThroughTheGateway_StoresTheMessageAndReturnsItsReference() {
+      WSServiceFactory factory = GatewayFactory("proxyUser", "proxyPassword");
+      factory.GetLoginService().Login(StandIn.UserCode, StandIn.Password);
+      CommonService common = factory.GetCommonService();
+      string reference = common.SendTextMessage("demo", "demo123", "021 555 0101", "022 555 0202", "Your order is ready");
+      Assert.Equal("Your order is ready", common.GetDataTableFromSql("SELECT message FROM TextMessage WHERE oid = " + reference).Rows[0]["Message"]);
+    }
+
+    [Fact]
     public void SetProxy_WithWrongCredentials_FailsWith407() {
       WSServiceFactory factory = GatewayFactory("proxyUser", "wrong");
       WebException e = Assert.Throws<WebException>(() => factory.GetLoginService().Login(StandIn.UserCode, StandIn.Password));
