@@ -123,7 +123,8 @@ namespace BackEnd {
         }
         result = type == typeof(bool) ? (object)false : type == typeof(int) ? (object)0 : null;
         for (int i = 0; i < parameters.Length; i++) {
-          if (parameters[i].IsOut) arguments[i] = Activator.CreateInstance(parameters[i].ParameterType.GetElementType());
+          Type outType = parameters[i].ParameterType.GetElementType();
+          if (parameters[i].IsOut && outType.IsValueType) arguments[i] = Activator.CreateInstance(outType);
         }
       }
       object[] outValues = (method.ReturnType == typeof(void) ? new object[0] : new[] { result })
@@ -140,7 +141,8 @@ namespace BackEnd {
       XmlSerializer[] serializers;
       if (!serializersByOperation.TryGetValue(method.Name, out serializers)) {
         ParameterInfo[] parameters = method.GetParameters();
-        XmlReflectionImporter importer = new XmlReflectionImporter();
+        XmlReflectionImporter importer = new XmlReflectionImporter(Namespace);
+        importer.IncludeType(typeof(object[]));
         XmlMembersMapping requestMapping = importer.ImportMembersMapping(method.Name, Namespace,
           parameters.Where(p => !p.IsOut).Select(p => Member(p.Name, p.ParameterType, p)).ToArray(), true);
         XmlMembersMapping responseMapping = importer.ImportMembersMapping(method.Name + "Response", Namespace,
