@@ -164,6 +164,7 @@ namespace BackEnd {
         writer.WriteStartElement("soap", "Fault", SoapNamespace);
         writer.WriteElementString("faultcode", "soap:Server");
         writer.WriteElementString("faultstring", message);
+        writer.WriteElementString("detail", "");
         writer.WriteEndElement();
       });
     }
