@@ -42,9 +42,10 @@ namespace Veldazo.Tests {
     }
 
     [Fact]
-    public void GetDatabaseManagerDR_ReadsTheManagerRowByTheClientsNames() {
+    public void GetDatabaseManagerDR_ReadsTheManagerRowByTheClientsNames_AndRaisesTheBackEndsError() {
       using (StandIn standIn = new StandIn()) {
         Assert.Equal("Demo", standIn.LoggedIn().GetCommonService().GetDatabaseManagerDR().Row["DatabaseName"]);
+        Assert.Equal("Not logged in", Assert.Throws<Exception>(() => standIn.Factory().GetCommonService().GetDatabaseManagerDR()).Message);
       }
     }
 
