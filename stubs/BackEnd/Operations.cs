@@ -13,7 +13,7 @@ namespace BackEnd {
     readonly SqliteConnection db;
 
     /// <summary>The folder the file operations serve.</summary>
-    public string FilesFolder { get; private set; }
+    readonly string FilesFolder;
 
     internal Session Session;
 

@@ -22,8 +22,8 @@ namespace BackEnd {
     readonly Dictionary<string, Session> sessions = new Dictionary<string, Session>();
     readonly Dictionary<string, XmlSerializer[]> serializersByOperation = new Dictionary<string, XmlSerializer[]>();
 
-    /// <summary>The operations, over a database of their own; tests may read and change it.</summary>
-    public Operations Operations { get; private set; }
+    /// <summary>The operations, over a database of their own.</summary>
+    readonly Operations Operations;
 
     /// <summary>
     /// prefix: the HttpListener prefix, e.g. http://127.0.0.1:8731/ (http://*:8731/ to take requests
