@@ -28,6 +28,8 @@ CREATE TABLE Entity (oid INTEGER PRIMARY KEY AUTOINCREMENT, name TEXT);
 INSERT INTO Entity (name) VALUES ('Acme Builders'), ('Bay Plumbing');
 CREATE TABLE ContactPoint (oid INTEGER PRIMARY KEY AUTOINCREMENT, entityOid INTEGER, description TEXT, address TEXT);
 INSERT INTO ContactPoint (entityOid, description, address) VALUES (1, 'Office', '1 Queen Street'), (1, 'Yard', '9 Dock Road'), (2, 'Office', '5 Bay Road');
+CREATE TABLE CommunicationManager (oid INTEGER PRIMARY KEY AUTOINCREMENT, senderEmailAddress TEXT, smtpServer TEXT, smtpPort INTEGER);
+INSERT INTO CommunicationManager (senderEmailAddress, smtpServer, smtpPort) VALUES ('office@demotraders.example', 'smtp.demotraders.example', 25);
 CREATE TABLE LLPrinter (oid INTEGER PRIMARY KEY AUTOINCREMENT, printerName TEXT, paperType TEXT);
 INSERT INTO LLPrinter (printerName, paperType) VALUES ('Front Desk', 'A4'), ('Warehouse', 'Label');
 
@@ -52,7 +54,7 @@ CREATE TABLE ReceivableAccount (oid INTEGER PRIMARY KEY AUTOINCREMENT, code TEXT
 INSERT INTO ReceivableAccount (code, name, receivableAccountTypeOid, discountPercent) VALUES ('ACME', 'Acme Builders', 1, 10), ('BAY', 'Bay Plumbing', 1, 0);
 CREATE TABLE ReceivableContract (oid INTEGER PRIMARY KEY AUTOINCREMENT, code TEXT, receivableAccountOid INTEGER, stockOid INTEGER, price DECIMAL, minimumQuantity DECIMAL, validFrom DATETIME, validTo DATETIME, supplierContractRef TEXT);
 INSERT INTO ReceivableContract (code, receivableAccountOid, stockOid, price, minimumQuantity, validFrom, validTo, supplierContractRef) VALUES
-  ('C-ACME-1', 1, 1, 8.50, 10, '2026-01-01 00:00:00', '2026-12-31 23:59:59', 'SUP-77');
+  ('C-ACME-1', 1, 1, 8.50, 10, '2026-01-01 00:00:00', '2099-12-31 23:59:59', 'SUP-77');
 CREATE TABLE ReceivableAccountDeliveryAddress (oid INTEGER PRIMARY KEY AUTOINCREMENT, receivableAccountOid INTEGER, address TEXT);
 INSERT INTO ReceivableAccountDeliveryAddress (receivableAccountOid, address) VALUES (1, '9 Dock Road'), (1, '12 Site Lane');
 CREATE TABLE ReceivableInvoice (oid INTEGER PRIMARY KEY AUTOINCREMENT, code TEXT, receivableAccountOid INTEGER, date DATETIME, amount DECIMAL);
@@ -60,7 +62,7 @@ INSERT INTO ReceivableInvoice (code, receivableAccountOid, date, amount) VALUES
   ('INV001', 1, '2026-01-10 00:00:00', 100.50), ('INV002', 1, '2026-02-05 00:00:00', 70), ('INV003', 2, '2026-01-15 00:00:00', 250);
 CREATE TABLE SalesOrder (oid INTEGER PRIMARY KEY AUTOINCREMENT, code TEXT, receivableAccountOid INTEGER, date DATETIME);
 INSERT INTO SalesOrder (code, receivableAccountOid, date) VALUES ('SO001', 1, '2026-02-01 00:00:00');
-CREATE TABLE SalesOrderLine (oid INTEGER PRIMARY KEY AUTOINCREMENT, salesOrderOid INTEGER, stockOid INTEGER, quantity DECIMAL, price DECIMAL);
+CREATE TABLE SalesOrderLine (oid INTEGER PRIMARY KEY AUTOINCREMENT, salesOrderOid INTEGER, stockOid INTEGER, quantity DECIMAL, price DECIMAL, discountPercent DECIMAL, notes TEXT);
 INSERT INTO SalesOrderLine (salesOrderOid, stockOid, quantity, price) VALUES (1, 1, 12, 8.50), (1, 2, 1, 45);
 CREATE TABLE SalesQuote (oid INTEGER PRIMARY KEY AUTOINCREMENT, code TEXT, receivableAccountOid INTEGER, date DATETIME);
 INSERT INTO SalesQuote (code, receivableAccountOid, date) VALUES ('Q001', 2, '2026-02-10 00:00:00');

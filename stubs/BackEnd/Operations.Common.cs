@@ -62,6 +62,10 @@ namespace BackEnd {
       return GetRecord("Tax", oid);
     }
 
+    public DataSet GetCommunicationManagerDataSet() {
+      return Records(Select("CommunicationManager", "SELECT * FROM CommunicationManager"));
+    }
+
     public DataSet GetEntityDataSet(bool securityCheck, int oid, bool loadContactPoints, bool loadBankAccounts, bool loadEntityCommunications, bool loadEntityGroups, bool loadEntityRelations, bool loadAssociatedPeople, bool loadEntityAccounts, bool loadPPSRDebtor) {
       return loadContactPoints ? GetRecord("Entity", oid, Rows("ContactPoint", "entityOid", oid)) : GetRecord("Entity", oid);
     }

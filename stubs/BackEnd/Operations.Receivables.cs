@@ -33,6 +33,85 @@ namespace BackEnd {
       return GetRecord("SalesOrder", oid, Rows("SalesOrderLine", "salesOrderOid", oid));
     }
 
+    public DataSet GetNewSalesOrderDataSet() {
+      return Records(NewTable("SalesOrder"), NewTable("SalesOrderLine"));
+    }
+
+    /// <summary>
+    /// Saves the order, then its lines; an added line with no salesOrderOid takes the oid of the order
+    /// added in the same data set.
+    /// </summary>
+    public DataSet SetSalesOrderDataSet(DataSet dataset) {
+      DataTable lines = dataset.Tables["SalesOrderLine"];
+      if (lines == null) return SaveRecords(dataset);
+      dataset.Tables.Remove(lines);
+      DataSet saved = SaveRecords(dataset);
+      DataTable orders = dataset.Tables["SalesOrder"];
+      if (orders != null && orders.Select("", "", DataViewRowState.Added).Length > 0) {
+        object orderOid = Scalar("SELECT MAX(oid) FROM SalesOrder");
+        foreach (DataRow line in lines.Select("salesOrderOid IS NULL", "", DataViewRowState.Added)) line["salesOrderOid"] = orderOid;
+      }
+      saved.Merge(SaveRecords(Records(lines)));
+      return saved;
+    }
+
+    /// <summary>The passed order saved as a new order of the account with that code, in this database alone.</summary>
+    public DataSet SaveInterBranchSalesOrder(DataSet passedSalesOrderDataSet, string sellingServer, string sellingDatabase, int sellingBranchOid, int sellingStaffOid, string payableAccountCode, string receivableAccountCode) {
+      if (Rows("DatabaseManager", "databaseName", sellingDatabase).Rows.Count == 0) Fail("Database " + sellingDatabase + " not found");
+      DataTable account = Rows("ReceivableAccount", "code", receivableAccountCode);
+      if (account.Rows.Count == 0) Fail("ReceivableAccount " + receivableAccountCode + " not found");
+      passedSalesOrderDataSet.AcceptChanges();
+      foreach (DataTable table in passedSalesOrderDataSet.Tables) {
+        foreach (DataRow row in table.Rows) row.SetAdded();
+      }
+      passedSalesOrderDataSet.Tables["SalesOrder"].Rows[0]["receivableAccountOid"] = account.Rows[0]["oid"];
+      foreach (DataRow line in passedSalesOrderDataSet.Tables["SalesOrderLine"].Rows) line["salesOrderOid"] = DBNull.Value;
+      DataSet saved = SetSalesOrderDataSet(passedSalesOrderDataSet);
+      return GetSalesOrderDataSet(false, Convert.ToInt32(saved.Tables["SalesOrder"].Rows[0]["oid"]));
+    }
+
+    /// <summary>Table Price: the price and discount ReceivableAccountFindDiscountRateAndPrice finds.</summary>
+    public DataSet GetReceivableDiscountRateAndPrice(int receivableAccountOid, int stockOid, DateTime date, decimal quantity) {
+      decimal price, discountPercent;
+      string pricingReference, supplierContractRef;
+      ReceivableAccountFindDiscountRateAndPrice(receivableAccountOid, date, stockOid, quantity, out price, out discountPercent, out pricingReference, out supplierContractRef);
+      return Records(Price(price, discountPercent, pricingReference, supplierContractRef));
+    }
+
+    /// <summary>
+    /// A new, unsaved line of the account's order, and its Price; a price of 0 takes the account's
+    /// price and discount for today and the quantity, any other stands as given.
+    /// </summary>
+    public DataSet GetSalesOrderLineAndPriceObject(int receivableAccount, int stock, int branch, string notes, decimal quantity, decimal price, string clientOrderNo, decimal discountPercent, decimal costPriceMarginReport, bool supplied) {
+      string pricingReference = "Given", supplierContractRef = "";
+      if (price == 0) {
+        ReceivableAccountFindDiscountRateAndPrice(receivableAccount, DateTime.Today, stock, quantity, out price, out discountPercent, out pricingReference, out supplierContractRef);
+      }
+      else {
+        GetRecord("ReceivableAccount", receivableAccount);
+        GetRecord("Stock", stock);
+      }
+      DataTable lines = NewTable("SalesOrderLine");
+      DataRow line = lines.NewRow();
+      line["stockOid"] = stock;
+      line["quantity"] = quantity;
+      line["price"] = price;
+      line["discountPercent"] = discountPercent;
+      line["notes"] = notes;
+      lines.Rows.Add(line);
+      return Records(lines, Price(price, discountPercent, pricingReference, supplierContractRef));
+    }
+
+    static DataTable Price(decimal price, decimal discountPercent, string pricingReference, string supplierContractRef) {
+      DataTable table = new DataTable("Price");
+      table.Columns.Add("price", typeof(decimal));
+      table.Columns.Add("discountPercent", typeof(decimal));
+      table.Columns.Add("pricingReference", typeof(string));
+      table.Columns.Add("supplierContractRef", typeof(string));
+      table.Rows.Add(price, discountPercent, pricingReference, supplierContractRef);
+      return table;
+    }
+
     /// <summary>One line a receivable invoice, in the order given: code,yyyy-MM-dd,amount.</summary>
     public string GetReceivableInvoiceCSVDetails(int[] arrayList) {
       return string.Join("\n", arrayList.Select(oid => {

@@ -1,5 +1,4 @@
 using System;
-using System.Net;
 using System.Threading;
 using Veldazo.VeldazoV7WebService;
 using Xunit;
@@ -12,8 +11,7 @@ namespace Veldazo.Tests {
     /// <summary>Starts both calls at once on a logged-in proxy and waits for both events.</summary>
     void CallBoth(int companyOid, int taxOid) {
       using (StandIn standIn = new StandIn()) {
-        Service proxy = new Service { Url = "http://" + standIn.Host + "/VeldazoV7WebService/Service.asmx", CookieContainer = new CookieContainer() };
-        proxy.Login(StandIn.UserCode, StandIn.Password);
+        Service proxy = standIn.Proxy();
         CountdownEvent done = new CountdownEvent(2);
         proxy.GetCompanyDataSetCompleted += (sender, e) => { company = e; done.Signal(); };
         proxy.CalculateNetTaxCompleted += (sender, e) => { tax = e; done.Signal(); };

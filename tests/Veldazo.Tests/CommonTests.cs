@@ -3,6 +3,8 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Threading;
+using Veldazo.VeldazoV7WebService;
 using Xunit;
 
 namespace Veldazo.Tests {
@@ -116,6 +118,20 @@ namespace Veldazo.Tests {
         Assert.Equal("120", common.GetAccountPointStatus("partner", "points", "ACME"));
         Assert.Equal("150.5", common.PostAccountPointTransaction("partner", "points", "ACME", new DateTime(2026, 2, 28), "FEB", "February points", 30.5m));
         Assert.Equal("150.5", common.GetAccountPointStatus("partner", "points", "ACME"));
+      }
+    }
+
+    [Fact]
+    public void CommunicationManager_IsReadOnTheProxy_AlsoAsynchronously() {
+      using (StandIn standIn = new StandIn()) {
+        Service proxy = standIn.Proxy();
+        Assert.Equal("smtp.demotraders.example", proxy.GetCommunicationManagerDataSet().Tables["CommunicationManager"].Rows[0]["smtpServer"]);
+        GetCommunicationManagerDataSetCompletedEventArgs completed = null;
+        ManualResetEvent done = new ManualResetEvent(false);
+        proxy.GetCommunicationManagerDataSetCompleted += (sender, e) => { completed = e; done.Set(); };
+        proxy.GetCommunicationManagerDataSetAsync();
+        Assert.True(done.WaitOne(TimeSpan.FromSeconds(30)));
+        Assert.Equal("office@demotraders.example", completed.Result.Tables["CommunicationManager"].Rows[0]["senderEmailAddress"]);
       }
     }
   }

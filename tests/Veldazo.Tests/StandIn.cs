@@ -3,6 +3,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using BackEnd;
+using Veldazo.VeldazoV7WebService;
 
 namespace Veldazo.Tests {
   /// <summary>
@@ -44,6 +45,13 @@ namespace Veldazo.Tests {
       WSServiceFactory factory = Factory();
       factory.GetLoginService().Login(UserCode, Password);
       return factory;
+    }
+
+    /// <summary>The proxy itself, at the stand-in's address, its session logged in as the sample user.</summary>
+    public Service Proxy() {
+      Service proxy = new Service { Url = "http://" + Host + "/VeldazoV7WebService/Service.asmx", CookieContainer = new CookieContainer() };
+      proxy.Login(UserCode, Password);
+      return proxy;
     }
 
     public void Dispose() {
