@@ -75,7 +75,7 @@ namespace BackEnd {
       decimal price, discountPercent;
       string pricingReference, supplierContractRef;
       ReceivableAccountFindDiscountRateAndPrice(receivableAccountOid, date, stockOid, quantity, out price, out discountPercent, out pricingReference, out supplierContractRef);
-      return Records(Price(price, discountPercent, pricingReference, supplierContractRef));
+      return Records(PriceTable(price, discountPercent, pricingReference, supplierContractRef));
     }
 
     /// <summary>
@@ -99,10 +99,10 @@ namespace BackEnd {
       line["discountPercent"] = discountPercent;
       line["notes"] = notes;
       lines.Rows.Add(line);
-      return Records(lines, Price(price, discountPercent, pricingReference, supplierContractRef));
+      return Records(lines, PriceTable(price, discountPercent, pricingReference, supplierContractRef));
     }
 
-    static DataTable Price(decimal price, decimal discountPercent, string pricingReference, string supplierContractRef) {
+    static DataTable PriceTable(decimal price, decimal discountPercent, string pricingReference, string supplierContractRef) {
       DataTable table = new DataTable("Price");
       table.Columns.Add("price", typeof(decimal));
       table.Columns.Add("discountPercent", typeof(decimal));
