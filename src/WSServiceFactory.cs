@@ -11,9 +11,8 @@ namespace Veldazo {
     Veldazo.VeldazoV7WebService.Service webService;
 
     /// <summary>
-    /// If creating the proxy fails, the exception is swallowed and webService stays null. Any later
-    /// call to SetURLFromHostSite, SetProxy, or a service method will then fail with
-    /// NullReferenceException instead.
+    /// If creating the proxy fails, for example on a configured service URL that can't be read, the
+    /// constructor throws, with that failure as the inner exception.
     /// </summary>
     public WSServiceFactory() {
       System.Collections.Specialized.NameValueCollection nvc = ConfigurationManager.AppSettings;
@@ -21,7 +20,7 @@ namespace Veldazo {
         webService = new VeldazoV7WebService.Service();
         webService.CookieContainer = new CookieContainer();//Needed for webservice to keep track of session after login
       }
-      catch (Exception) { }
+      catch (Exception ex) { throw new Exception("Could not create the web service proxy: " + ex.Message, ex); }
     }
 
     public void SetURLFromHostSite(string host) {
